@@ -73,8 +73,7 @@ public class UISprite : MonoBehaviour { public string spriteName; }
 
 public class AdmobAd
 {
-	static AdmobAd instance = new();
-	public static AdmobAd Instance() => instance;
+	public static AdmobAd Instance() => new();
 	public void Init(string adUnitId) { }
 	public void LoadInterstitialAd() { }
 }
