@@ -37,7 +37,7 @@ public class ParkingSpot : MonoBehaviour {
 
 		// car_parked makes this run only once, and the car must still be inside the trigger named
 		// "second".
-		if(second_parked == true && car_parked == false && saves.people_on == true)
+		if(second_parked == true && car_parked == false && saves.people_on == true && saves.level_failed == false)
 		{
 			// Parking only counts once speed drops below 1 unit per second.
 			if (rigidbody.velocity.magnitude < 1.0f)
