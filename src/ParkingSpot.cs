@@ -43,16 +43,16 @@ public class ParkingSpot : MonoBehaviour {
 			if (rigidbody.velocity.magnitude < 1.0f)
 			{
 				
-				GameObject cam = GameObject.Find("Camera_Control") as GameObject;
+				GameObject cam = GameObject.Find("Camera_Control");
 				cam.SetActive(false);
 
 				AdmobAd.Instance().Init("YOUR_ADMOB_AD_UNIT_ID");
 						AdmobAd.Instance().LoadInterstitialAd();
 
-						ps2 = GameObject.Find("parking_spot2") as GameObject;
+						ps2 = GameObject.Find("parking_spot2");
 						ps2.SetActive(false);
 
-						wheel_obj = GameObject.Find("Wheely") as GameObject;
+						wheel_obj = GameObject.Find("Wheely");
 						wheel_obj.SetActive(false);
 
 						Instantiate(Resources.Load("housead"));
@@ -83,17 +83,17 @@ public class ParkingSpot : MonoBehaviour {
 
 				// Touching anything whose tag differs from collide_with fails the level;
 				// level_failed stops this repeating on later physics steps.
-				GameObject cam = GameObject.Find("Camera_Control") as GameObject;
+				GameObject cam = GameObject.Find("Camera_Control");
 				cam.SetActive(false);
 
 				saves.level_failed = true;
 				AdmobAd.Instance().Init("YOUR_ADMOB_AD_UNIT_ID");
 						AdmobAd.Instance().LoadInterstitialAd();
 
-						ps2 = GameObject.Find("parking_spot2") as GameObject;
+						ps2 = GameObject.Find("parking_spot2");
 						ps2.SetActive(false);
 
-						wheel_obj = GameObject.Find("Wheely") as GameObject;
+						wheel_obj = GameObject.Find("Wheely");
 						wheel_obj.SetActive(false);
 
 						Instantiate(Resources.Load("housead"));
