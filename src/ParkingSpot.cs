@@ -43,8 +43,7 @@ public class ParkingSpot : MonoBehaviour {
 			if (rigidbody.velocity.magnitude < 1.0f)
 			{
 				
-				GameObject cam = GameObject.Find("Camera_Control");
-				cam.SetActive(false);
+				GameObject.Find("Camera_Control").SetActive(false);
 
 				AdmobAd.Instance().Init("YOUR_ADMOB_AD_UNIT_ID");
 						AdmobAd.Instance().LoadInterstitialAd();
@@ -83,8 +82,7 @@ public class ParkingSpot : MonoBehaviour {
 
 				// Touching anything whose tag differs from collide_with fails the level;
 				// level_failed stops this repeating on later physics steps.
-				GameObject cam = GameObject.Find("Camera_Control");
-				cam.SetActive(false);
+				GameObject.Find("Camera_Control").SetActive(false);
 
 				saves.level_failed = true;
 				AdmobAd.Instance().Init("YOUR_ADMOB_AD_UNIT_ID");
